@@ -1,0 +1,6 @@
+namespace SelraVel.Site.Infra.Advertisement
+{
+    public class AdvertisementDAL
+    {
+    }
+}
