@@ -171,9 +171,10 @@ namespace SelraVel.Site.Infra
                 userProfile.Save();
 
                 // GetMembership loads the row through its own context, which is disposed before
-                // this line runs, so context.SaveChanges here does not track the IsApproved
-                // change.
+                // this line runs, so the row is attached to this context for context.SaveChanges
+                // to track the IsApproved change.
                 aspnet_Membership usrMeb = GetMembership(userName);
+                context.Attach(usrMeb);
                 usrMeb.IsApproved = IsApproved;
                 context.SaveChanges();
                 return true;
