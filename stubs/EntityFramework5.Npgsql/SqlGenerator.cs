@@ -47,15 +47,14 @@ namespace Npgsql
         {
             DbQueryCommandTree query = tree as DbQueryCommandTree;
             if (query != null)
-                return Select(Translate(query.Query));
+                return Translate(query.Query).Sql;
 
             DbInsertCommandTree insert = tree as DbInsertCommandTree;
             if (insert != null)
             {
                 string alias = Bind(insert.Target);
                 string sql = "INSERT INTO " + TableName(insert.Target) + " AS " + alias;
-                sql += insert.SetClauses.Count == 0 ? " DEFAULT VALUES"
-                    : " (" + string.Join(", ", insert.SetClauses.Cast<DbSetClause>().Select(c => Quote(((DbPropertyExpression)c.Property).Property.Name)))
+                sql += " (" + string.Join(", ", insert.SetClauses.Cast<DbSetClause>().Select(c => Quote(((DbPropertyExpression)c.Property).Property.Name)))
                       + ") VALUES (" + string.Join(", ", insert.SetClauses.Cast<DbSetClause>().Select(c => Expr(c.Value))) + ")";
                 return sql + Returning(insert.Returning);
             }
@@ -130,8 +129,6 @@ namespace Npgsql
                     }
 
                 case DbExpressionKind.InnerJoin:
-                case DbExpressionKind.LeftOuterJoin:
-                case DbExpressionKind.FullOuterJoin:
                     {
                         DbJoinExpression join = (DbJoinExpression)e;
                         Relation left = Translate(join.Left.Expression);
@@ -141,41 +138,8 @@ namespace Npgsql
                         string on = Expr(join.JoinCondition);
                         _scope.Remove(join.Left.VariableName);
                         _scope.Remove(join.Right.VariableName);
-                        string kind = e.ExpressionKind == DbExpressionKind.InnerJoin ? " INNER JOIN "
-                            : e.ExpressionKind == DbExpressionKind.LeftOuterJoin ? " LEFT OUTER JOIN " : " FULL OUTER JOIN ";
                         return Select(Nest(join.Left.VariableName, leftAlias, left).Concat(Nest(join.Right.VariableName, rightAlias, right)).ToList(),
-                            FromItem(left, leftAlias) + kind + FromItem(right, rightAlias) + " ON " + on);
-                    }
-
-                case DbExpressionKind.CrossJoin:
-                    {
-                        DbCrossJoinExpression join = (DbCrossJoinExpression)e;
-                        var items = new List<KeyValuePair<string[], string>>();
-                        var from = new List<string>();
-                        foreach (DbExpressionBinding input in join.Inputs)
-                        {
-                            Relation relation = Translate(input.Expression);
-                            string alias = NewAlias();
-                            items.AddRange(Nest(input.VariableName, alias, relation));
-                            from.Add(FromItem(relation, alias));
-                        }
-                        return Select(items, string.Join(" CROSS JOIN ", from));
-                    }
-
-                case DbExpressionKind.CrossApply:
-                case DbExpressionKind.OuterApply:
-                    {
-                        DbApplyExpression apply = (DbApplyExpression)e;
-                        Relation input = Translate(apply.Input.Expression);
-                        string inputAlias = Bind(apply.Input.VariableName, input);
-                        Relation applied = Translate(apply.Apply.Expression);
-                        _scope.Remove(apply.Input.VariableName);
-                        string appliedAlias = NewAlias();
-                        string from = FromItem(input, inputAlias)
-                            + (e.ExpressionKind == DbExpressionKind.CrossApply ? " CROSS JOIN LATERAL " : " LEFT OUTER JOIN LATERAL ")
-                            + "(" + Select(applied) + ") AS " + appliedAlias
-                            + (e.ExpressionKind == DbExpressionKind.CrossApply ? "" : " ON TRUE");
-                        return Select(Nest(apply.Input.VariableName, inputAlias, input).Concat(Nest(apply.Apply.VariableName, appliedAlias, applied)).ToList(), from);
+                            FromItem(left, leftAlias) + " INNER JOIN " + FromItem(right, rightAlias) + " ON " + on);
                     }
 
                 case DbExpressionKind.GroupBy:
@@ -191,14 +155,6 @@ namespace Npgsql
                         var members = ((RowType)((CollectionType)group.ResultType.EdmType).TypeUsage.EdmType).Properties;
                         var items = values.Select((v, i) => new KeyValuePair<string[], string>(new[] { members[i].Name }, v)).ToList();
                         return Select(items, FromItem(input, alias) + (keys.Count > 0 ? " GROUP BY " + string.Join(", ", keys) : ""));
-                    }
-
-                case DbExpressionKind.NewInstance:
-                    {
-                        var rows = ((DbNewInstanceExpression)e).Arguments.Select(a => Flatten(a, new string[0])).ToList();
-                        Relation union = Select(rows[0], null);
-                        union.Sql = string.Join(" UNION ALL ", rows.Select(r => Select(r, null).Sql));
-                        return union;
                     }
             }
             throw new NotSupportedException("The Npgsql stand-in writes no SQL for " + e.ExpressionKind);
@@ -224,20 +180,13 @@ namespace Npgsql
             var select = new List<string>();
             foreach (var item in items)
             {
-                string name = item.Key.Length == 0 ? "value" : string.Join("_", item.Key);
-                if (name.Length > 50 || columns.Any(c => c.Name == name))
+                string name = string.Join("_", item.Key);
+                if (columns.Any(c => c.Name == name))
                     name = "c" + columns.Count;
                 columns.Add(new Column { Path = item.Key, Name = name });
                 select.Add(item.Value + " AS " + Quote(name));
             }
-            return new Relation { Sql = "SELECT " + string.Join(", ", select) + (from == null ? "" : " FROM " + from), Columns = columns };
-        }
-
-        private static string Select(Relation relation)
-        {
-            if (!relation.IsTable)
-                return relation.Sql;
-            return "SELECT " + string.Join(", ", relation.Columns.Select(c => Quote(c.Name))) + " FROM " + relation.Sql;
+            return new Relation { Sql = "SELECT " + string.Join(", ", select) + " FROM " + from, Columns = columns };
         }
 
         private static string FromItem(Relation relation, string alias)
@@ -300,12 +249,7 @@ namespace Npgsql
                     items.AddRange(Flatten(instance.Arguments[i], path.Concat(new[] { members[i].Name }).ToArray()));
                 return items;
             }
-
-            Binding binding;
-            string[] prefix = Resolve(e, out binding);
-            return binding.Columns.Where(c => c.Path.Take(prefix.Length).SequenceEqual(prefix))
-                .Select(c => new KeyValuePair<string[], string>(path.Concat(c.Path.Skip(prefix.Length)).ToArray(), binding.Alias + "." + Quote(c.Name)))
-                .ToList();
+            throw new NotSupportedException("The Npgsql stand-in writes no SQL for a structured " + e.ExpressionKind);
         }
 
         private string[] Resolve(DbExpression e, out Binding binding)
@@ -328,7 +272,6 @@ namespace Npgsql
             switch (e.ExpressionKind)
             {
                 case DbExpressionKind.Property:
-                case DbExpressionKind.VariableReference:
                     Binding binding;
                     string[] path = Resolve(e, out binding);
                     return binding.Alias + "." + Quote(binding.Columns.Single(c => c.Path.SequenceEqual(path)).Name);
@@ -341,33 +284,14 @@ namespace Npgsql
                     return "@" + ((DbParameterReferenceExpression)e).ParameterName;
 
                 case DbExpressionKind.Equals:
-                case DbExpressionKind.NotEquals:
-                case DbExpressionKind.LessThan:
-                case DbExpressionKind.LessThanOrEquals:
-                case DbExpressionKind.GreaterThan:
-                case DbExpressionKind.GreaterThanOrEquals:
                     DbComparisonExpression comparison = (DbComparisonExpression)e;
-                    return "(" + Expr(comparison.Left) + " " + Operator(e.ExpressionKind) + " " + Expr(comparison.Right) + ")";
+                    return "(" + Expr(comparison.Left) + " = " + Expr(comparison.Right) + ")";
                 case DbExpressionKind.And:
                     return "(" + Expr(((DbAndExpression)e).Left) + " AND " + Expr(((DbAndExpression)e).Right) + ")";
                 case DbExpressionKind.Or:
                     return "(" + Expr(((DbOrExpression)e).Left) + " OR " + Expr(((DbOrExpression)e).Right) + ")";
                 case DbExpressionKind.Not:
                     return "(NOT " + Expr(((DbNotExpression)e).Argument) + ")";
-                case DbExpressionKind.IsNull:
-                    return "(" + Expr(((DbIsNullExpression)e).Argument) + " IS NULL)";
-
-                case DbExpressionKind.Case:
-                    DbCaseExpression caseExpression = (DbCaseExpression)e;
-                    return "CASE" + string.Concat(caseExpression.When.Select((w, i) => " WHEN " + Expr(w) + " THEN " + Expr(caseExpression.Then[i])))
-                        + " ELSE " + Expr(caseExpression.Else) + " END";
-                case DbExpressionKind.Cast:
-                    return "CAST(" + Expr(((DbCastExpression)e).Argument) + " AS " + StoreTypeName(e.ResultType) + ")";
-
-                case DbExpressionKind.IsEmpty:
-                    return "(NOT EXISTS (" + Select(Translate(((DbIsEmptyExpression)e).Argument)) + "))";
-                case DbExpressionKind.Element:
-                    return "(" + Select(Translate(((DbElementExpression)e).Argument)) + ")";
             }
             throw new NotSupportedException("The Npgsql stand-in writes no SQL for " + e.ExpressionKind);
         }
@@ -375,22 +299,7 @@ namespace Npgsql
         private string Aggregate(DbAggregate aggregate)
         {
             DbFunctionAggregate function = (DbFunctionAggregate)aggregate;
-            string name = function.Function.Name == "BigCount" ? "COUNT" : function.Function.Name.ToUpperInvariant();
-            return "CAST(" + name + "(" + (function.Distinct ? "DISTINCT " : "") + string.Join(", ", function.Arguments.Select(Expr)) + ") AS "
-                + StoreTypeName(aggregate.ResultType) + ")";
-        }
-
-        private static string Operator(DbExpressionKind kind)
-        {
-            switch (kind)
-            {
-                case DbExpressionKind.Equals: return "=";
-                case DbExpressionKind.NotEquals: return "<>";
-                case DbExpressionKind.LessThan: return "<";
-                case DbExpressionKind.LessThanOrEquals: return "<=";
-                case DbExpressionKind.GreaterThan: return ">";
-                default: return ">=";
-            }
+            return "CAST(COUNT(" + string.Join(", ", function.Arguments.Select(Expr)) + ") AS " + StoreTypeName(aggregate.ResultType) + ")";
         }
 
         private string Constant(DbConstantExpression constant)
@@ -398,7 +307,7 @@ namespace Npgsql
             object value = constant.Value;
             if (value is bool)
                 return (bool)value ? "TRUE" : "FALSE";
-            if (value is int || value is long || value is short || value is byte)
+            if (value is int)
                 return "CAST(" + Convert.ToString(value, CultureInfo.InvariantCulture) + " AS " + StoreTypeName(constant.ResultType) + ")";
             string name = "sv" + _command.Parameters.Count;
             AddParameter(name, constant.ResultType, value);
