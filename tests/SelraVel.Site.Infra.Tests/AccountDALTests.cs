@@ -176,7 +176,7 @@ namespace SelraVel.Site.Infra.Tests
             {
                 string n = (string)a[0];
                 Guid userId = new AccountDAL().GetMembership(n).UserId;
-                int adv = AddAdvertisement(userId);
+                int adv = (int)FeedbackRatingImageTests.NewAdvertisement(new object[] { userId })[0];
                 var feedback = new FeedbackDAL();
                 var rating = new RatingDAL();
                 bool noFeedback = feedback.SelectFeedbackByUserName(n) == null, noRating = rating.SelectRatingByUserName(n) == null;
@@ -184,28 +184,6 @@ namespace SelraVel.Site.Infra.Tests
                 rating.addNewRating(adv, userId, DateTime.Now, 4);
                 return new[] { noFeedback, noRating, feedback.SelectFeedbackByUserName(n).Rows[0]["DESCRIPTION"], rating.SelectRatingByUserName(n).Rows[0]["NO_OF_STAR"] };
             }, NewUserWithProfile("User")));
-        }
-
-        // An advertisement of the user, with lookup rows of its own, inserted through SelraVelEntities.
-        private static int AddAdvertisement(Guid userId)
-        {
-            using (var context = new SelraVelEntities())
-            {
-                var type = new PROPERTY_TYPE { DESCRIPTION = "Condo", IS_DELETED = false };
-                var adv = new ADVERTISEMENT
-                {
-                    USER_ID = userId,
-                    PROPERTY_TYPE = type,
-                    ROOM_TYPE = new ROOM_TYPE { PROPERTY_TYPE = type, DESCRIPTION = "Master", IS_DELETED = false },
-                    ESTATE = new ESTATE { DESCRIPTION = "Bedok", IS_DELETED = false },
-                    PURPOSE = new PURPOSE { DESCRIPTION = "Rent", IS_DELETED = false },
-                    POSTED_DATE = DateTime.Now
-                };
-                adv.aspnet_UsersReference.EntityKey = new System.Data.EntityKey("SelraVelEntities.aspnet_Users", "UserId", userId);
-                context.ADVERTISEMENTs.AddObject(adv);
-                context.SaveChanges();
-                return adv.ADV_ID;
-            }
         }
     }
 }

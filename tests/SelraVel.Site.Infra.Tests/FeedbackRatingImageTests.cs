@@ -8,32 +8,37 @@ namespace SelraVel.Site.Infra.Tests
     /// <summary>FeedbackDAL, RatingDAL and ImageGalleryDAL on an advertisement of a user, both stored through SelraVelEntities.</summary>
     public class FeedbackRatingImageTests
     {
-        /// <summary>A user and an advertisement of theirs; returns the advertisement id, the user id and name.</summary>
-        private static object[] NewAdvertisement(object[] a)
+        /// <summary>
+        /// An advertisement, with lookup rows of its own, of the user whose id is a[0], or else of a
+        /// new user stored with it; returns its id, the user id and the new user's name.
+        /// </summary>
+        internal static object[] NewAdvertisement(object[] a)
         {
             string name = "poster" + Guid.NewGuid().ToString("N");
             using (SelraVelEntities context = new SelraVelEntities())
             {
-                aspnet_Users user = new aspnet_Users
-                {
-                    ApplicationId = context.aspnet_Applications.First().ApplicationId,
-                    UserId = Guid.NewGuid(),
-                    UserName = name,
-                    LoweredUserName = name,
-                    LastActivityDate = DateTime.Now
-                };
                 ADVERTISEMENT advertisement = new ADVERTISEMENT
                 {
-                    aspnet_Users = user,
                     PROPERTY_TYPE = new PROPERTY_TYPE { DESCRIPTION = name },
                     ROOM_TYPE = new ROOM_TYPE { DESCRIPTION = name },
                     ESTATE = new ESTATE { DESCRIPTION = name },
                     PURPOSE = new PURPOSE { DESCRIPTION = name },
                     POSTED_DATE = DateTime.Now
                 };
+                if (a.Length > 0)
+                    advertisement.USER_ID = (Guid)a[0];
+                else
+                    advertisement.aspnet_Users = new aspnet_Users
+                    {
+                        ApplicationId = context.aspnet_Applications.First().ApplicationId,
+                        UserId = Guid.NewGuid(),
+                        UserName = name,
+                        LoweredUserName = name,
+                        LastActivityDate = DateTime.Now
+                    };
                 context.AddToADVERTISEMENTs(advertisement);
                 context.SaveChanges();
-                return new object[] { advertisement.ADV_ID, user.UserId, name };
+                return new object[] { advertisement.ADV_ID, advertisement.USER_ID, name };
             }
         }
 
