@@ -208,11 +208,7 @@ namespace Npgsql
 
         private string Bind(DbExpressionBinding target)
         {
-            EntitySetBase set = ((DbScanExpression)target.Expression).Target;
-            return Bind(target.VariableName, new Relation
-            {
-                Columns = set.ElementType.Members.Select(m => new Column { Path = new[] { m.Name }, Name = m.Name }).ToList()
-            });
+            return Bind(target.VariableName, Translate(target.Expression));
         }
 
         private static string TableName(DbExpressionBinding target)
