@@ -197,7 +197,7 @@ namespace SelraVel.Site.Infra
                 // retrievable form and does not require a password answer; otherwise it throws.
                 usr.ChangePassword(usr.GetPassword(), newPassword);
             }
-            return true;
+            return usr != null;
         }
         #region Check User Exist or Enabled
 
@@ -218,10 +218,10 @@ namespace SelraVel.Site.Infra
         /// <returns>return true if the account is enabled, otherwise false if the account is either disabled or locked out</returns>
         public bool IsUserEnabled(string userName)
         {
-            // An unknown user name gives a null usr here, which throws NullReferenceException.
+            // An unknown user name gives a null usr here, and such a user is not enabled.
             MembershipUser usr = Membership.GetUser(userName);
 
-            if (!usr.IsLockedOut && usr.IsApproved)  //if User not Locked Out and User "IsApproved"
+            if (usr != null && !usr.IsLockedOut && usr.IsApproved)  //if User not Locked Out and User "IsApproved"
                 return true;
             else
                 return false;
@@ -319,9 +319,9 @@ namespace SelraVel.Site.Infra
                     var thisRow = from role in user.aspnet_Roles
                                   select role;
                     
-                    // First throws when a user has no role, and only the first role is shown if a
-                    // user has more than one.
-                    string roleName = thisRow.First<aspnet_Roles>().RoleName;
+                    // A user with no role is shown without one, and only the first role is shown if
+                    // a user has more than one.
+                    string roleName = thisRow.Select(role => role.RoleName).FirstOrDefault();
                     string userName = user.UserName;
 
                     UserProfile profile = GetProfileByUserName(userName);

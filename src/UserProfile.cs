@@ -24,15 +24,14 @@ namespace SelraVel.Site.Infra {
         [SettingsAllowAnonymous(false)]
         [ProfileProvider("AspNetSqlProfileProvider")]
         public string FirstName {
-            // ToString throws if the stored value is null, so an unset property fails on read.
-            get { return base["FirstName"].ToString(); }
+            get { return (string)base["FirstName"]; }
             set { base["FirstName"] = value; }
         }
 
         [SettingsAllowAnonymous(false)]
         [ProfileProvider("AspNetSqlProfileProvider")]
         public string LastName {
-            get { return base["LastName"].ToString(); }
+            get { return (string)base["LastName"]; }
             set { base["LastName"] = value; }
         }
         
@@ -40,7 +39,7 @@ namespace SelraVel.Site.Infra {
         [SettingsAllowAnonymous(false)]
         public string MobileNo
         {
-            get { return base["MobileNo"].ToString(); }
+            get { return (string)base["MobileNo"]; }
             set { base["MobileNo"] = value; }
         }
 
@@ -48,7 +47,7 @@ namespace SelraVel.Site.Infra {
         [ProfileProvider("AspNetSqlProfileProvider")]
         public string Gender
         {
-            get { return base["Gender"].ToString(); }
+            get { return (string)base["Gender"]; }
             set { base["Gender"] = value; }
         }
 
@@ -57,7 +56,7 @@ namespace SelraVel.Site.Infra {
         [SettingsAllowAnonymous(false)]
         public string Nric
         {
-            get { return base["Nric"].ToString(); }
+            get { return (string)base["Nric"]; }
             set { base["Nric"] = value; }
         }
     }

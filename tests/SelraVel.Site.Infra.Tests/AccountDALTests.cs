@@ -73,7 +73,7 @@ namespace SelraVel.Site.Infra.Tests
         [Fact]
         public void AddUserToRole_KeepsOneOfAdminAndUser_RemoveUserFromRole_TakesItAway()
         {
-            Assert.Equal(new[] { true, false, false, true, false, false }, Site.Run<bool[]>(a =>
+            Assert.Equal(new object[] { true, false, false, true, false, false, DBNull.Value }, Site.Run<object[]>(a =>
             {
                 var dal = new AccountDAL();
                 string n = (string)a[0];
@@ -82,19 +82,19 @@ namespace SelraVel.Site.Infra.Tests
                 dal.AddUserToRole(n, "User");
                 bool admin2 = Roles.IsUserInRole(n, "Admin"), user2 = Roles.IsUserInRole(n, "User");
                 dal.RemoveUserFromRole(n, "User");
-                bool[] result = { admin1, user1, admin2, user2, Roles.IsUserInRole(n, "Admin"), Roles.IsUserInRole(n, "User") };
-                dal.DeleteUser(n); // a user with no role would break GetAllUsers
-                return result;
+                // GetAllUsers still lists the user, now with no role.
+                DataRow row = dal.GetAllUsers().Rows.Cast<DataRow>().Single(r => (string)r["UserName"] == n);
+                return new object[] { admin1, user1, admin2, user2, Roles.IsUserInRole(n, "Admin"), Roles.IsUserInRole(n, "User"), row["Role"] };
             }, NewUser()));
         }
 
         [Fact]
         public void DeleteUser_UserNoLongerExists()
         {
-            Assert.Equal(new[] { true, false }, Site.Run<bool[]>(a =>
+            Assert.Equal(new[] { true, false, false }, Site.Run<bool[]>(a =>
             {
                 var dal = new AccountDAL();
-                return new[] { dal.DeleteUser((string)a[0]), dal.IsUserExist((string)a[0]) };
+                return new[] { dal.DeleteUser((string)a[0]), dal.IsUserExist((string)a[0]), dal.IsUserEnabled((string)a[0]) };
             }, NewUser()));
         }
 

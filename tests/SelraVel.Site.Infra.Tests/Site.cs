@@ -2,8 +2,7 @@ using System;
 using AspNetSqlProviders;
 using Xunit;
 
-// The tests share one database, and GetAllUsers fails while any account is between its creation
-// and its role: they run one at a time.
+// The tests share one database and one ASP.NET application: they run one at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace SelraVel.Site.Infra.Tests
