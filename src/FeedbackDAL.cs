@@ -121,13 +121,13 @@ namespace SelraVel.Site.Infra
                 {
                     // First throws when the id does not exist, so a missing feedback raises an
                     // exception instead of returning false.
-                    FEEDBACK fds = (from m in context.FEEDBACKs
-                                    where m.FEEDBACK_ID == feedback_id
-                                    select m).First<FEEDBACK>();
+                    FEEDBACK feedback = (from m in context.FEEDBACKs
+                                         where m.FEEDBACK_ID == feedback_id
+                                         select m).First<FEEDBACK>();
 
                     // Feedback is only marked deleted, so the row stays in the table and still
                     // shows up in SelectFeedbackByUserName.
-                    fds.IS_DELETED = true;
+                    feedback.IS_DELETED = true;
                     context.SaveChanges();
 
                     return true;

@@ -21,13 +21,13 @@ namespace SelraVel.Site.Infra
             {
                 try
                 {
-                    RATING ratings = new RATING();
-                    ratings.ADV_ID = adv_id;
-                    ratings.USER_ID = userid;
-                    ratings.DATE_TIME = date_time;
-                    ratings.NO_OF_STAR = no_of_star;
+                    RATING rating = new RATING();
+                    rating.ADV_ID = adv_id;
+                    rating.USER_ID = userid;
+                    rating.DATE_TIME = date_time;
+                    rating.NO_OF_STAR = no_of_star;
 
-                    context.AddToRATINGs(ratings);
+                    context.AddToRATINGs(rating);
                     context.SaveChanges();
                     return true;
                 }
