@@ -21,8 +21,7 @@ namespace SelraVel.Site.Infra
         /// <returns></returns>
         public string GetCurrentUserName()
         {
-            string userName = HttpContext.Current.Profile.UserName;
-            return userName;
+            return HttpContext.Current.Profile.UserName;
         }
 
      
@@ -50,8 +49,8 @@ namespace SelraVel.Site.Infra
             {
                 // The role is assigned before the profile update so that both outcomes can be
                 // checked together below.
-                bool IsUserAddedToRoll = AddUserToRole(userName, roleName);
-                if (UpdateUserAccount(userName, firstName, lastName, gender, mobileNo, true) && IsUserAddedToRoll)
+                bool IsUserAddedToRole = AddUserToRole(userName, roleName);
+                if (UpdateUserAccount(userName, firstName, lastName, gender, mobileNo, true) && IsUserAddedToRole)
                 {
                     return true;
                 }
@@ -173,9 +172,9 @@ namespace SelraVel.Site.Infra
                 // GetMembership loads the row through its own context, which is disposed before
                 // this line runs, so the row is attached to this context for context.SaveChanges
                 // to track the IsApproved change.
-                aspnet_Membership usrMeb = GetMembership(userName);
-                context.Attach(usrMeb);
-                usrMeb.IsApproved = IsApproved;
+                aspnet_Membership membership = GetMembership(userName);
+                context.Attach(membership);
+                membership.IsApproved = IsApproved;
                 context.SaveChanges();
                 return true;
             }
@@ -250,10 +249,10 @@ namespace SelraVel.Site.Infra
 
         #endregion Change User Account Info
 
-        #region Manage User Roll
+        #region Manage User Role
 
         /// <summary>
-        /// Assign roll to user
+        /// Assign role to user
         /// </summary>
         /// <param name="userName"></param>
         /// <param name="roleName"></param>
@@ -278,7 +277,7 @@ namespace SelraVel.Site.Infra
         }
 
         /// <summary>
-        /// Remove user from particular roll
+        /// Remove user from particular role
         /// </summary>
         /// <param name="userName"></param>
         /// <param name="roleName"></param>
@@ -288,7 +287,7 @@ namespace SelraVel.Site.Infra
             Roles.RemoveUserFromRole(userName, roleName);
             return true;
         }
-        #endregion Manage User Roll
+        #endregion Manage User Role
 
         public DataTable GetAllUsers()
         {
@@ -316,12 +315,9 @@ namespace SelraVel.Site.Infra
                                          where m.UserId == userid
                                          select m).First<aspnet_Users>();
 
-                    var thisRow = from role in user.aspnet_Roles
-                                  select role;
-                    
                     // A user with no role is shown without one, and only the first role is shown if
                     // a user has more than one.
-                    string roleName = thisRow.Select(role => role.RoleName).FirstOrDefault();
+                    string roleName = user.aspnet_Roles.Select(role => role.RoleName).FirstOrDefault();
                     string userName = user.UserName;
 
                     UserProfile profile = GetProfileByUserName(userName);

@@ -10,7 +10,7 @@ namespace SelraVel.Site.Infra {
     public class UserProfile : ProfileBase {
         public static UserProfile GetProfile() {
             // Only valid during a request, since HttpContext.Current is null outside one.
-            return (UserProfile)(object)HttpContext.Current.Profile;
+            return (UserProfile)HttpContext.Current.Profile;
         }
 
         public static UserProfile GetProfile(string userName) {
