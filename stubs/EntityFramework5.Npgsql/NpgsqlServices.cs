@@ -1,8 +1,9 @@
 // Stand-in for the legacy Entity Framework provider of Npgsql (assembly EntityFramework5.Npgsql),
 // which no registry serves. Npgsql's own factory finds it by that assembly name and reads
 // Npgsql.NpgsqlServices.Instance. It knows the store types of the SelraVel model and writes SQL for
-// the command trees that the SelraVel jobs produce, nothing more. Npgsql itself is reached only
-// through the ADO.NET base classes, since Npgsql keeps friend access for this assembly name.
+// the command trees that the SelraVel data-access classes produce, nothing more. Npgsql itself is
+// reached only through the ADO.NET base classes, since Npgsql keeps friend access for this
+// assembly name.
 using System;
 using System.Data;
 using System.Data.Common;

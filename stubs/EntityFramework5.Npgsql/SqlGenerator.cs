@@ -1,5 +1,5 @@
 // Part of the stand-in for the legacy Entity Framework provider of Npgsql: writes PostgreSQL for
-// the command trees of the SelraVel jobs (scan, filter, projection, inner join, limit,
+// the command trees of the SelraVel data-access classes (scan, filter, projection, inner join, limit,
 // group-by aggregates, scalar expressions, insert and update). Every relational node becomes a
 // sub-select whose columns carry the flattened path of the row member they hold.
 using System;
